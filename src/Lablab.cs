@@ -4,6 +4,7 @@ namespace ModelFramework
 {
    public partial class Lablab : Component
    {
+      public Lablab(string _FullName, object _Comp) : base(_FullName, _Comp) { }
       [Units("m^2/m^2"), Description("Total lai")]
       public float tlai { get {return Variable("tlai").ToSingle();} }
       [Description("Change in Detaching Tops nitrogen"), Units("g/m^2")]
@@ -221,6 +222,7 @@ namespace ModelFramework
       public float yield { get {return Variable("yield").ToSingle();} }
       [Units("kg/ha"), Description("Yield")]
       public float yieldwet { get {return Variable("yieldwet").ToSingle();} }
+      private NullTypeDelegate ri;
       [Event] public event NullTypeDelegate harvesting { add {ri += value;} remove {ri -= value;} }
       public void CanopyWaterBalance(CanopyWaterBalanceType Data) {Publish("canopy_water_balance", Data);}
       public void DetachCropBiomassRate() 

@@ -1,6 +1,5 @@
 namespace ModelFramework {
     using System;
-    using CSDotNetComponentInterface;
 
     [global::ComponentTypeAttribute("Plant")]
     public partial class LoliumRigidum : Component

@@ -2,6 +2,7 @@ namespace ModelFramework
 {
 public partial class Butterflypea:Component
 {
+public Butterflypea(string _FullName, object _Comp) : base(_FullName, _Comp) { }
 [Units("g/m^2")]
 [Description("Green Tops dry matter")]
 public float TopsGreenWt
@@ -620,6 +621,7 @@ public void Harvest(double Plants, double Remove, double Height, string Report)
        Publish("harvest", data);
    }
 
+private NullTypeDelegate nf;
 [Event] public event NullTypeDelegate harvesting
    {
        add { nf += value; }
@@ -737,6 +739,7 @@ public void Sow(string Cultivar, double plants, double sowing_depth, double row_
        Publish("sow", data);
    }
 
+private NullTypeDelegate ng;
 [Event] public event NullTypeDelegate sowing
    {
        add { ng += value; }

@@ -3,6 +3,7 @@ namespace ModelFramework
     /// <summary>Encapsulates the chicory component.</summary>
     public partial class Chicory : Component
     {
+        public Chicory(string _FullName, object _Comp) : base(_FullName, _Comp) { }
         /// <summary>Change in leaf_SenescedRemoved phosphorus.</summary>
         [Units("g/m^2")]
         [Description("Change in SenescedRemoved leaf phosphorus")]

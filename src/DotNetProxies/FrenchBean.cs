@@ -2,11 +2,6 @@ namespace ModelFramework
 {
 using ModelFramework;
 
-using ComponentInterface2;
-using ComponentInterface;
-using CMPServices;
-using CMPComponentInterface;
-using VBDissolvedComponentInterface;
 
 /// <summary>
 /// C# proxy with wrappers around various methods and properties to assist user code that

@@ -269,7 +269,7 @@ namespace ModelFramework
         /// Event: Incorporate fresh organic matter
         /// </summary>
         [Event]
-        public event IncorpFomDelegate IncorpFOM;
+        public event FOMLayerDelegate IncorpFOM;
         #endregion Events
 
         /// <summary>

@@ -1,9 +1,9 @@
-using CSGeneral;
 
 namespace ModelFramework
 {
     public partial class Canola : Component
     {
+        public Canola(string _FullName, object _Comp) : base(_FullName, _Comp) { }
         public void Sow(string Cultivar, double plants, double sowing_depth, double row_spacing, double SkipRow, double SkipPlant, string Establishment, string crop_class, string tiller_no_fertile, string Skip, double plants_pm, int Ratoon, int sbdur, double nplh, double nh, double nplsb, double nplds)
         {
             GenericType Data = new GenericType();
@@ -28,6 +28,7 @@ namespace ModelFramework
             Publish("sow", Data);
         }
 
+        private NullTypeDelegate nj;
         [global::Event]
         public event global::NullTypeDelegate sowing
         {

@@ -1,4 +1,3 @@
-using CSGeneral;
 
 namespace ModelFramework
 {

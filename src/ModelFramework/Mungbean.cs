@@ -5,6 +5,7 @@ namespace ModelFramework
 {
     public partial class Mungbean : Component
     {
+        public Mungbean(string _FullName, object _Comp) : base(_FullName, _Comp) { }
         /// <summary>Change in Senescing leaf phosphorus</summary>
         /// <units>g/m^2</units>
         [Description("Change in Senescing leaf phosphorus")]

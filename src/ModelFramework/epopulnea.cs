@@ -1,6 +1,5 @@
 using System;
 using ModelFramework;
-using CSGeneral;
 
 namespace ModelFramework
 {

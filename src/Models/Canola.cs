@@ -5,6 +5,7 @@ namespace ModelFramework
 {
     public partial class CanolaSWIM : Component
     {
+        public CanolaSWIM(string _FullName, object _Comp) : base(_FullName, _Comp) { }
         [Description("DM demand of Grain"), Units("g/m^2")]
         public float dm_demand_grain { get { return Variable("dm_demand_grain").ToSingle(); } }
         [Description("DM demand of leaf"), Units("g/m^2")]

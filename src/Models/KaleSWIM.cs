@@ -4,6 +4,7 @@ namespace ModelFramework
 {
     public partial class KaleSWIM : Component
     {
+        public KaleSWIM(string _FullName, object _Comp) : base(_FullName, _Comp) { }
         [global::Units("g/m^2")]
         [global::Description("Vegetative Grain1 nitrogen")]
         public float Grain1VegetativeN { get {return this.Variable("Grain1VegetativeN").ToSingle();}}

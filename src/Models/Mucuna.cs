@@ -2,6 +2,7 @@ namespace ModelFramework
 {
     public partial class Mucuna : Component
     {
+        public Mucuna(string _FullName, object _Comp) : base(_FullName, _Comp) { }
         [Description("Grain oil structural dry matter")]
         [Units("g/m^2")]
         public float oilGrainStructuralWt { get { return Variable("oilGrainStructuralWt").ToSingle(); } }

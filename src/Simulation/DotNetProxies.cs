@@ -4,6 +4,7 @@ namespace ModelFramework
 {
     public partial class Pigeonpea : Component
     {
+        public Pigeonpea(string _FullName, object _Comp) : base(_FullName, _Comp) { }
 
         //- Properties -------------------------------------------------------------------------------
 

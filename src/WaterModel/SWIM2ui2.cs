@@ -1,7 +1,5 @@
 using System.Linq;
 using ModelFramework;
-using VBMet;
-using CSGeneral;
 using System.Diagnostics;
 
 

@@ -499,6 +499,7 @@ namespace ModelFramework {
             Publish("harvest", Data);
         }
 
+        private NullTypeDelegate cr;
         [Event()]
         public event NullTypeDelegate harvesting {
             add {

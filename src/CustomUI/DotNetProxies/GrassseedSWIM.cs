@@ -4,6 +4,7 @@ namespace ModelFramework
 {
     public partial class GrassseedSWIM : Component
     {
+        public GrassseedSWIM(string _FullName, object _Comp) : base(_FullName, _Comp) { }
         [Units("%")][Description("P concentration in Senesced Leaf")]
         public float LeafSenescedpconc { get { return Variable("LeafSenescedpconc").ToSingle(); } }
 

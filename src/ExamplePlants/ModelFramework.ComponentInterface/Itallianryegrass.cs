@@ -6,6 +6,7 @@ namespace ModelFramework
     /// </summary>
     public partial class Itallianryegrass : Component
     {
+        public Itallianryegrass(string _FullName, object _Comp) : base(_FullName, _Comp) { }
 
         /// <summary>Senesced Grain structural dry matter</summary>
         [Description("Senesced Grain structural dry matter")]

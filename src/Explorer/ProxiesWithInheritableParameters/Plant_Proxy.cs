@@ -1,4 +1,3 @@
-using CSGeneral;
 using System;
 using System.Linq;
 

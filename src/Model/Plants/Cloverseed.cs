@@ -2,6 +2,7 @@ namespace ModelFramework
 {
     public partial class Cloverseed : Component
     {
+        public Cloverseed(string _FullName, object _Comp) : base(_FullName, _Comp) { }
         #region Inputs
 
         /// <summary>Gets the DM demand of Grain </summary>

@@ -5,6 +5,7 @@ namespace ModelFramework
     /// <summary>A model that represents a type of plant.</summary>
     public partial class RaphanusRaphanistrum : Component
     {
+        public RaphanusRaphanistrum(string _FullName, object _Comp) : base(_FullName, _Comp) { }
         /// <summary>Gets the _Vegetative grain n (g/m^2)</summary>
         [Description("Vegetative Grain1 nitrogen")]
         [Units("g/m^2")]

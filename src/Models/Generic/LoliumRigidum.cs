@@ -1,4 +1,3 @@
-using CSDotNetComponentInterface;
 
 namespace ModelFramework
 {

@@ -1,7 +1,5 @@
 using System.Diagnostics;
 
-using VBMet;
-using CSGeneral;
 using ModelFramework;
 
 namespace ModelFramework

@@ -2,6 +2,7 @@ namespace ModelFramework
 {
     public partial class SweetSorghum : Component
     {
+        public SweetSorghum(string _FullName, object _Comp) : base(_FullName, _Comp) { }
         public void Sow(string Cultivar, double plants, double sowing_depth, double row_spacing, double SkipRow, double SkipPlant, string Establishment, string crop_class, string tiller_no_fertile, string Skip, double plants_pm, int Ratoon, int sbdur, double nplh, double nh, double nplsb, double nplds)
         {
             GenericType Data = new GenericType();
@@ -26,6 +27,7 @@ namespace ModelFramework
             Publish("sow", Data);
         }
 
+        private NullTypeDelegate wg;
         [Event]
         public event NullTypeDelegate sowing
         {

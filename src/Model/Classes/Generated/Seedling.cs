@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 namespace ModelFramework {
-    using CSGeneral;
     
     [ComponentType("Growth")]
     public class Seedling : Component {

@@ -1,5 +1,4 @@
 using System;
-using CSGeneral;
 using ModelFramework;
 
 namespace ModelFramework

@@ -195,6 +195,7 @@ namespace ModelFramework
             ModelFramework_Mucuna_Harvest.SetDDML(@"<type typename=""Harvest""><field name=""Plants"" kind=""double"" /><field name=""Remove"" kind=""double"" /><field name=""Height"" kind=""double"" /><field name=""Report"" kind=""string"" /></type>");
             Publish("harvest", ModelFramework_Mucuna_Harvest);
         }
+        private NullTypeDelegate sf;
         [Event]
         public event NullTypeDelegate harvesting
         {
@@ -257,6 +258,7 @@ namespace ModelFramework
             Publish("process", ModelFramework_Mucuna_Process);
         }
         public void RemoveCropBiomass(RemoveCropBiomassType Data) { Publish("remove_crop_biomass", Data); }
+        private NullTypeDelegate sg;
         [Event]
         public event NullTypeDelegate sowing
         {

@@ -1,9 +1,9 @@
-using CSGeneral;
 
 namespace ModelFramework
    {
    public partial class Centro : Component
       {
+       public Centro(string _FullName, object _Comp) : base(_FullName, _Comp) { }
        [Units("g/m^2"), Description("Vegetative Grain1 nitrogen")]
        public float Grain1VegetativeN { get { return this.Variable(@"Grain1VegetativeN").ToSingle(); } }
 

@@ -1,8 +1,6 @@
 namespace ModelFramework
 {
     using System;
-    using CSGeneral;
-    using CSComponentInterfaceDotNet;
 
     //-----------------------
     // Fababean class

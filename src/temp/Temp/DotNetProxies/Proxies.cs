@@ -1,8 +1,4 @@
 using System;
-using Components;
-using CSGeneral;
-using CMPComp;
-using CSGeneral;
 using ModelFramework;
 
 namespace ModelFramework

@@ -32,6 +32,7 @@ namespace ModelFramework
 
 
       // Publishes the event "sowing", which carries no information.
+      private NullTypeDelegate x;
       [Event]
       public event NullTypeDelegate sowing
       {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Remoting;
-using System.Runtime.Remoting.Messaging;
 namespace ModelFramework
 {
 	/// <summary>

@@ -2,6 +2,7 @@ namespace ModelFramework
 {
     public partial class Soybean : Component
     {
+        public Soybean(string _FullName, object _Comp) : base(_FullName, _Comp) { }
         [Description("DM demand of Grain")]
         [Units("g/m^2")]
         public float dm_demand_grain { get { return this.Variable("dm_demand_grain").ToSingle(); } }

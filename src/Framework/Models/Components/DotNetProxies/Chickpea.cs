@@ -1,4 +1,3 @@
-using CSGeneral;
 
 namespace ModelFramework
 {
@@ -7,6 +6,7 @@ namespace ModelFramework
     /// </summary>
     public partial class Chickpea : Component
     {
+        public Chickpea(string _FullName, object _Comp) : base(_FullName, _Comp) { }
 
         [Units("g/m^2")]
         [Description("Green Tops dry matter")]
@@ -292,6 +292,7 @@ namespace ModelFramework
              dummy1.SetDDML("<type typename=\"Harvest\"><field name=\"Plants\" kind=\"double\" /><field name=\"Remove\" kind=\"double\" /><field name=\"Height\" kind=\"double\" /><field name=\"Report\" kind=\"string\" /></type>");
             Publish("harvest",dummy1);
           }
+        private NullTypeDelegate nm;
         [Event] public event NullTypeDelegate harvesting
           {
             add { nm += value; }
@@ -421,6 +422,7 @@ namespace ModelFramework
              dummy1.SetDDML("<type typename=\"Sow\"><field name=\"Cultivar\" kind=\"string\" /><field name=\"plants\" kind=\"double\" /><field name=\"sowing_depth\" kind=\"double\" /><field name=\"row_spacing\" kind=\"double\" /><field name=\"SkipRow\" kind=\"double\" /><field name=\"SkipPlant\" kind=\"double\" /><field name=\"Establishment\" kind=\"string\" /><field name=\"crop_class\" kind=\"string\" /><field name=\"tiller_no_fertile\" kind=\"string\" /><field name=\"Skip\" kind=\"string\" /><field name=\"plants_pm\" kind=\"double\" /><field name=\"Ratoon\" kind=\"integer4\" /><field name=\"sbdur\" kind=\"integer4\" /><field name=\"nplh\" kind=\"double\" /><field name=\"nh\" kind=\"double\" /><field name=\"nplsb\" kind=\"double\" /><field name=\"nplds\" kind=\"double\" /></type>");
             Publish("sow",dummy1);
           }
+        private NullTypeDelegate nn;
         [Event] public event NullTypeDelegate sowing
           {
             add { nn += value; }

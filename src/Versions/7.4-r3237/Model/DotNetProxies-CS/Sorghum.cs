@@ -1,5 +1,4 @@
 using System;
-using CSDotNetComponentInterface;
 
 namespace ModelFramework
 {

@@ -5,6 +5,7 @@ namespace ModelFramework
     /// </summary>
     public partial class Fieldpea : Component
     {
+        public Fieldpea(string _FullName, object _Comp) : base(_FullName, _Comp) { }
         /// <summary>Gets the dm_demand_pod value.</summary>
         [Description("DM demand of Pod")]
         [Units("g/m^2")]
