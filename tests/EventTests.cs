@@ -9,11 +9,13 @@ public class EventTests
     private readonly SimulationHost Simulation = new SimulationHost();
 
     [Fact]
-    public void NullTypedEventReachesFieldLikeEvent()
+    public void NullTypedEventReachesFieldLikeEventOfItsOwnComponentOnly()
     {
         Sorghum Crop = new Sorghum("paddock.sorghum", Simulation);
         int Calls = 0;
         Crop.sowing += () => Calls++;
+        Simulation.Raise("paddock.maize", "sowing", null);
+        Assert.Equal(0, Calls);
         Simulation.Raise("paddock.sorghum", "Sowing", null);
         Assert.Equal(1, Calls);
     }
@@ -27,15 +29,5 @@ public class EventTests
         NewCropType NewCrop = new NewCropType { sender = "lucerne", crop_type = "lucerne" };
         Simulation.Raise("paddock.lucerne", "NewCrop", NewCrop);
         Assert.Same(NewCrop, Assert.Single(Received));
-    }
-
-    [Fact]
-    public void EventOfAnotherComponentDoesNotReach()
-    {
-        Sorghum Crop = new Sorghum("paddock.sorghum", Simulation);
-        int Calls = 0;
-        Crop.sowing += () => Calls++;
-        Simulation.Raise("paddock.maize", "sowing", null);
-        Assert.Equal(0, Calls);
     }
 }
