@@ -28,6 +28,8 @@ public class ProxyTests
     {
         Assert.Equal(1520.5, Crop.Biomass);
         Assert.Equal(new float[] { 0.25f, 0.5f }, Crop.DeltaGreenN);
+        Simulation.AddComponent("paddock.growth", new Dictionary<string, object> { { "adm_green", new float[] { 120f, 40f } } });
+        Assert.Equal(new float[] { 120f, 40f }, new Emelliodora("paddock.growth", Simulation).adm_green);
     }
 
     [Fact]

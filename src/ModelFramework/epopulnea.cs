@@ -13,7 +13,7 @@ namespace ModelFramework
         public float[] adm_dead{ get { return Variable("adm_dead").ToSingleArray();} }
         [Description("Green dry matter in each of the above ground part of live plants")]
         [Units("kg/ha")]
-        public float adm_green{ get { return Variable("adm_green").ToSingle();} }
+        public float[] adm_green{ get { return Variable("adm_green").ToSingleArray();} }
         [Units("kg/ha")]
         [Description("Senesced dry matter in each of the above ground part of live plants")]
         public float[] adm_sen{ get { return Variable("adm_sen").ToSingleArray();} }

@@ -20,9 +20,9 @@ namespace ModelFramework
          get {return Variable("adm_dead").ToSingleArray();}
          }
       [Units("kg/ha")][Description("Green dry matter in each of the above ground part of live plants")]
-      public float adm_green
+      public float[] adm_green
          {
-         get {return Variable("adm_green").ToSingle();}
+         get {return Variable("adm_green").ToSingleArray();}
          }
       [Units("kg/ha")][Description("Senesced dry matter in each of the above ground part of live plants")]
       public float[] adm_sen

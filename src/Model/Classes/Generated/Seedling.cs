@@ -23,11 +23,11 @@ namespace ModelFramework {
         }
         [Description("Green dry matter in each of the above ground part of live plants")]
         [Units("kg/ha")]
-        public float adm_green
+        public float[] adm_green
         {
             get
             {
-                return Variable("adm_green").ToSingle();
+                return Variable("adm_green").ToSingleArray();
             }
         }
         [Units("kg/ha")]

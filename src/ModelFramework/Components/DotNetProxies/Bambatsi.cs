@@ -19,8 +19,8 @@ namespace ModelFramework {
 
         [Description("Green dry matter in each of the above ground part of live plants")]
         [Units("kg/ha")]
-        public float adm_green {
-            get { return Variable("adm_green").ToSingle(); }
+        public float[] adm_green {
+            get { return Variable("adm_green").ToSingleArray(); }
         }
 
         [Description("Senesced dry matter in each of the above ground part of live plants")]
